@@ -1,0 +1,50 @@
+using UnityEngine;
+
+[System.Serializable]
+public partial class Move : MonoBehaviour
+{
+    /// <summary>
+    /// Field defaults are set in the constructor; values serialized in the Inspector are applied
+    /// after construction and replace them.
+    /// </summary>
+    public Move()
+    {
+        moveSpeed = 1;
+        turnSpeed = 1;
+    }
+
+    public virtual void Update()
+    {
+        if (Input.GetButton("Forward"))
+        {
+            // Scaling by Time.deltaTime makes moveSpeed units per second, independent of frame
+            // rate.
+            this.transform.position = (this.transform.position + (this.transform.forward*moveSpeed)*Time.deltaTime);
+        }
+
+        if (Input.GetButton("Back"))
+        {
+            this.transform.position = (this.transform.position + (-this.transform.forward*moveSpeed)*Time.deltaTime);
+        }
+
+        // Holding both Left and Right applies both turns in one frame, so they cancel.
+        float val, val2;
+        Vector3 vec, vec2;
+        if (Input.GetButton("Left"))
+        {
+            // With turnSpeed 1 the turn is one degree per second.
+            val = this.transform.eulerAngles.y + (-turnSpeed)*Time.deltaTime;
+            vec = this.transform.eulerAngles;
+            vec.y = val;
+            this.transform.eulerAngles = vec;
+        }
+
+        if (Input.GetButton("Right"))
+        {
+            val2 = this.transform.eulerAngles.y + (turnSpeed)*Time.deltaTime;
+            vec2 = this.transform.eulerAngles;
+            vec2.y = val2;
+            this.transform.eulerAngles = vec2;
+        }
+    }
+}

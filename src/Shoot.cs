@@ -1,0 +1,15 @@
+using UnityEngine;
+
+[System.Serializable]
+public partial class Shoot : MonoBehaviour
+{
+    public virtual void Update()
+    {
+        if (Input.GetButtonDown("Jump"))
+        {
+            // The spawned bullet starts unrotated; only the force follows this object's facing.
+            var bb = (Transform)Instantiate(prefabBullet, this.transform.position, Quaternion.identity);
+            bb.rigidbody.AddForce(this.transform.forward*shootForce);
+        }
+    }
+}
