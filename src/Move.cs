@@ -3,6 +3,9 @@ using UnityEngine;
 [System.Serializable]
 public partial class Move : MonoBehaviour
 {
+    public float moveSpeed;
+    public float turnSpeed;
+
     /// <summary>
     /// Field defaults are set in the constructor; values serialized in the Inspector are applied
     /// after construction and replace them.

@@ -3,6 +3,9 @@ using UnityEngine;
 [System.Serializable]
 public partial class Shoot : MonoBehaviour
 {
+    public Transform prefabBullet;
+    public float shootForce;
+
     public virtual void Update()
     {
         if (Input.GetButtonDown("Jump"))
