@@ -31,22 +31,19 @@ public partial class Move : MonoBehaviour
         }
 
         // Holding both Left and Right applies both turns in one frame, so they cancel.
-        float val, val2;
         Vector3 vec, vec2;
         if (Input.GetButton("Left"))
         {
             // With turnSpeed 1 the turn is one degree per second.
-            val = this.transform.eulerAngles.y + (-turnSpeed)*Time.deltaTime;
             vec = this.transform.eulerAngles;
-            vec.y = val;
+            vec.y -= turnSpeed*Time.deltaTime;
             this.transform.eulerAngles = vec;
         }
 
         if (Input.GetButton("Right"))
         {
-            val2 = this.transform.eulerAngles.y + (turnSpeed)*Time.deltaTime;
             vec2 = this.transform.eulerAngles;
-            vec2.y = val2;
+            vec2.y += turnSpeed*Time.deltaTime;
             this.transform.eulerAngles = vec2;
         }
     }
