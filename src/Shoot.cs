@@ -11,8 +11,8 @@ public partial class Shoot : MonoBehaviour
         if (Input.GetButtonDown("Jump"))
         {
             // The spawned bullet starts unrotated; only the force follows this object's facing.
-            var bb = (Transform)Instantiate(prefabBullet, this.transform.position, Quaternion.identity);
-            bb.rigidbody.AddForce(this.transform.forward*shootForce);
+            var bullet = (Transform)Instantiate(prefabBullet, this.transform.position, Quaternion.identity);
+            bullet.rigidbody.AddForce(this.transform.forward*shootForce);
         }
     }
 }
